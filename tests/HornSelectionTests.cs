@@ -9,10 +9,10 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// One test a job of ../shared/JOBS.md, then the rules they rest on, all through the example's
+/// One test for each thing the screen does, then the rules they rest on, all through the example's
 /// scene with lines typed as the example takes them.
 /// </summary>
-public class JobTests
+public class HornSelectionTests
 {
     static HornSelectionScene Open()
     {
